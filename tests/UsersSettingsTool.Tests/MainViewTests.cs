@@ -64,6 +64,25 @@ namespace UsersSettingsTool.Tests
             }
         }
 
+        /// <summary>
+        /// Two users who share a home tab and both have prefixing on show that tab and prefixing
+        /// on, so a save keeps both.
+        /// </summary>
+        [Fact]
+        public void SelectUsersShowsTheSharedTabAndPrefixing()
+        {
+            using (var session = new Session())
+            {
+                session.Connect();
+                session.Click("Get users");
+
+                session.Select(0, 1);
+
+                Assert.Equal("nav_accts", session.View.GetTab());
+                Assert.True(session.View.GetEnableCountryRegionCodePrefixing());
+            }
+        }
+
         [Fact]
         public void SaveWritesOnlyChangedSettingsAndReloads()
         {
@@ -84,6 +103,28 @@ namespace UsersSettingsTool.Tests
                 Assert.Equal(before.Attributes.Count, after.Attributes.Count);
                 Assert.All(before.Attributes.Where(a => a.Key != "paginglimit"), a => Assert.Equal(a.Value.ToString(), after[a.Key].ToString()));
                 Assert.Equal(100, session.Xrm.GetUser(Session.Ben).RecordsPerPage.Value);
+            }
+        }
+
+        /// <summary>
+        /// High contrast is stored inverted, as useimagestrips: checked and saved, it shows
+        /// checked after the reload.
+        /// </summary>
+        [Fact]
+        public void SaveHighContrastShowsItCheckedAfterTheReload()
+        {
+            using (var session = new Session())
+            {
+                session.Connect();
+                session.Click("Get users");
+                session.Select(0);
+
+                session.View.SetHighContrast(true);
+                session.Click("Save");
+                session.Select(0);
+
+                Assert.True(session.View.GetIsEnabledHighContrast());
+                Assert.False((bool)Settings(session, Session.Anna)["useimagestrips"]);
             }
         }
 

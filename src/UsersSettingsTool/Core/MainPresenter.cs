@@ -169,7 +169,7 @@ namespace UsersSettingsTool.Core
                 user.Attributes.Add("isdefaultcountrycodecheckenabled", currentUser.IsEnableCountryRegionCodePrefixing);
 
             if (settingsUser.IsEnableHighContrast != currentUser.IsEnableHighContrast)
-                user.Attributes.Add("useimagestrips", currentUser.IsEnableHighContrast);
+                user.Attributes.Add("useimagestrips", !currentUser.IsEnableHighContrast);
             
             if (settingsUser.HelpLanguage != currentUser.HelpLanguage && currentUser.HelpLanguage != -1)
                 user.Attributes.Add("helplanguageid", currentUser.HelpLanguage);
@@ -318,10 +318,12 @@ namespace UsersSettingsTool.Core
 
             recordsPerPage = recordsPerPage.Distinct().ToList();
             panesList = panesList.Distinct().ToList();
+            tabsList = tabsList.Distinct().ToList();
             timeZones = timeZones.Distinct().ToList();
             advancedFind = advancedFind.Distinct().ToList();
             currencyList = currencyList.Distinct().ToList();
             highContrasts = highContrasts.Distinct().ToList();
+            isEnableCountryRegionCodePrefixing = isEnableCountryRegionCodePrefixing.Distinct().ToList();
             countryCodeList = countryCodeList.Distinct().ToList();
             calendarViewsList = calendarViewsList.Distinct().ToList();
             workDayStopTimes = workDayStopTimes.Distinct().ToList();
