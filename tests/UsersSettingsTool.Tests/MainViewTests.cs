@@ -61,6 +61,14 @@ namespace UsersSettingsTool.Tests
                 Assert.Equal("<Default>", session.View.GetPane());
                 Assert.Equal("00:00", session.View.GetWorkDayStartTime());
                 Assert.Equal(string.Empty, session.View.GetCountryCode());
+
+                // A stored auto-create value that is not among the options turns the option off.
+                session.Select(0);
+                Assert.Equal(1, session.View.GetIsAutoCreateContactOnPromote());
+                session.Service.Update(new Entity("usersettings", Session.Anna) { ["autocreatecontactonpromote"] = 3 });
+                session.Click("Get users");
+                session.Select(0);
+                Assert.Equal(0, session.View.GetIsAutoCreateContactOnPromote());
             }
         }
 

@@ -358,7 +358,7 @@ namespace UsersSettingsTool.Core
             var reportScriptError = reportScriptErrors.Count.Equals(1) ? reportScriptErrors[0] : 1;
             // The auto-create option is on only when every selected user shares one value that is
             // found in the options list.
-            var autoCreateOption = !createFrom.Equals("Default");
+            var autoCreateOption = createFrom != null && !createFrom.Equals("Default");
             var countryCode = countryCodeList.Count.Equals(1) ? countryCodeList[0] : string.Empty;
             var highContrastOption = highContrasts.Count.Equals(1) ? highContrasts[0] : false;
             var isSendAsAllowedoption = isSendAsAllowed.Count.Equals(1) ? isSendAsAllowed[0] : false;
