@@ -54,8 +54,9 @@ namespace UsersSettingsTool.Models.Classes
                 /*-------------------------------------------------*/
 
                 AllEntities = null;
-                // Cached site map, option lists and users belong to the old organisation, so they
-                // are dropped and rebuilt lazily by the getters.
+                // Cached locale, site map, option lists and users belong to the old organisation,
+                // so they are dropped and rebuilt lazily by the getters.
+                _localeId = 0;
                 _siteMapXml = null;
                 _panes = null;
                 _tabs = null;
@@ -127,9 +128,18 @@ namespace UsersSettingsTool.Models.Classes
                 }
             );
 
-            // A single RetrieveMultiple call returns at most one page of records, so users past
-            // that page are not loaded.
-            var results = _service.RetrieveMultiple(queryExpression).Entities;
+            // RetrieveMultiple returns one page of records at a time, so the pages are read until
+            // none is left.
+            var results = new List<Entity>();
+            EntityCollection page;
+            queryExpression.PageInfo = new PagingInfo { PageNumber = 1 };
+            do
+            {
+                page = _service.RetrieveMultiple(queryExpression);
+                results.AddRange(page.Entities);
+                queryExpression.PageInfo.PageNumber++;
+                queryExpression.PageInfo.PagingCookie = page.PagingCookie;
+            } while (page.MoreRecords);
             // The cache is replaced on every call; GetUser searches only the list built by the
             // latest call.
             _systemUsers = new List<CrmUser>();
@@ -338,7 +348,7 @@ namespace UsersSettingsTool.Models.Classes
 
         public List<TimeZones> GetTimeZones()
         {
-            // Zero means the locale has not been read yet, so it is loaded once per instance and
+            // Zero means the locale has not been read yet, so it is loaded once per connection and
             // reused after that.
             if (_localeId == 0)
             {
@@ -484,9 +494,8 @@ namespace UsersSettingsTool.Models.Classes
                             _isUnauthorized = false;
                             throw new Exception("Insufficient user rights. See Log file for error description.", ex);
                         }
-                        // The rethrown exception carries the inner exception of the failure, not
-                        // the failure itself.
-                        throw new Exception(ex.Message, ex.InnerException);
+                        // Any other failure is rethrown as it is.
+                        throw;
                     }
                 }
             }
@@ -505,9 +514,9 @@ namespace UsersSettingsTool.Models.Classes
             {
                 foreach (var metadata in AllEntities.EntityMetadata.Where(metadata => metadata.LogicalName.Equals(name)))
                 {
-                    // Returns the label in the calling user's language; the first entity with a
-                    // matching logical name wins.
-                    return metadata.DisplayName.UserLocalizedLabel.Label;
+                    // Returns the label in the calling user's language, or the logical name when it
+                    // has none; the first entity with a matching logical name wins.
+                    return metadata.DisplayName.UserLocalizedLabel?.Label ?? name;
                 }
             }
             // Falls back to the logical name when metadata is unavailable or the entity is not
