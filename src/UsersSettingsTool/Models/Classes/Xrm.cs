@@ -28,7 +28,7 @@ namespace UsersSettingsTool.Models.Classes
         private List<RecordPerPage> _recordsPerPage;
         private List<CrmUser> _systemUsers;
         private RetrieveAllEntitiesResponse AllEntities { get; set; }
-        private bool _isUnauthorized = true;
+        private bool _isAuthorized = true;
 
         public Xrm()
         {
@@ -47,7 +47,7 @@ namespace UsersSettingsTool.Models.Classes
             {
                 // Reset so metadata is fetched again for the new organisation, even if a rights
                 // failure blocked it on the previous connection.
-                _isUnauthorized = true;
+                _isAuthorized = true;
                 _service = ((ConnectionSucceedEventArgs)e).OrganizationService;
                 _connectionDetail = ((ConnectionSucceedEventArgs)e).ConnectionDetail;
 
@@ -473,7 +473,7 @@ namespace UsersSettingsTool.Models.Classes
             {
                 // Skips the request once metadata is loaded, and also after a rights failure has
                 // set the flag false, so an unauthorised connection does not repeat the call.
-                if (AllEntities == null && _isUnauthorized)
+                if (AllEntities == null && _isAuthorized)
                 {
                     var request = new RetrieveAllEntitiesRequest
                     {
@@ -491,7 +491,7 @@ namespace UsersSettingsTool.Models.Classes
                         // wording falls through to the generic rethrow.
                         if (ex.Message.Contains("access") || ex.Message.Contains("GetMaxPrivilege"))
                         {
-                            _isUnauthorized = false;
+                            _isAuthorized = false;
                             throw new Exception("Insufficient user rights. See Log file for error description.", ex);
                         }
                         // Any other failure is rethrown as it is.
