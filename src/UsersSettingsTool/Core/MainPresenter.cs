@@ -438,7 +438,7 @@ namespace UsersSettingsTool.Core
             _mainView.SetProgress(i += 1);
             LoadInstalledLanguages();
             _mainView.SetProgress(i += 1);
-            LoadTackValues();
+            LoadTrackValues();
             _mainView.SetProgress(i += 1);
             LoadCreateFromEmailOptions();
             _mainView.SetProgress(i += 1);
@@ -463,7 +463,7 @@ namespace UsersSettingsTool.Core
                 _traceService.WriteError(ex);
             }
         }
-        private void LoadTackValues()
+        private void LoadTrackValues()
         {
             try
             {
@@ -587,7 +587,7 @@ namespace UsersSettingsTool.Core
         {
             try
             {
-                CalendarLists = _xrm.GetCalenderList();
+                CalendarLists = _xrm.GetCalendarList();
                 // The calendar, times and user lists are passed to the view only when not null.
                 // The other loaders pass whatever comes back.
                 if (CalendarLists != null) _mainView.FillCalendar(CalendarLists);

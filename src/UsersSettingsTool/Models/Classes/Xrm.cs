@@ -563,7 +563,7 @@ namespace UsersSettingsTool.Models.Classes
             return response?.UserId ?? new Guid();
         }
 
-        public List<CalendarList> GetCalenderList()
+        public List<CalendarList> GetCalendarList()
         {
             // -1 marks "Default", which is outside the server option range of 0 to 2.
             var calendarList = new List<CalendarList>

@@ -20,7 +20,7 @@ namespace UsersSettingsTool.Models.Interfaces
         List<RecordPerPage> GetRecordsPerPage();
         List<TimeZones> GetTimeZones();
         List<Currency> GetCurrencies();
-        List<CalendarList> GetCalenderList();
+        List<CalendarList> GetCalendarList();
         List<dynamic> GetTimesList();
         string GetBaseLanguage();
         List<dynamic> GetInstalledLanguages();
