@@ -443,19 +443,15 @@ namespace UsersSettingsTool.Models.Classes
             }
             // One tab per subarea under any area, with the owning area id kept so tabs can be
             // filtered by pane.
-            tabs.AddRange(_siteMapXml.Descendants("Area")
-                .SelectMany(area => area.Descendants("SubArea"), (area, subArea) => new { area, subArea })
-                .Select(e => new
-                {
-                    e,
-                    text = e.subArea.Attribute("Entity") != null
-                        ? GetEntityDisplayName(e.subArea.Attribute("Entity").Value)
-                        : e.subArea.Attribute("ResourceId") != null
-                            ? e.subArea.Attribute("ResourceId").Value
-                            : string.Empty
-                })
-                .Select(e => new { e, value = e.e.subArea.Attribute("Id").Value })
-                .Select(e => new Tab(e.e.text, e.value, e.e.e.area.Attribute("Id").Value)));
+            tabs.AddRange(from area in _siteMapXml.Descendants("Area")
+                          from subArea in area.Descendants("SubArea")
+                          let text = subArea.Attribute("Entity") != null
+                              ? GetEntityDisplayName(subArea.Attribute("Entity").Value)
+                              : subArea.Attribute("ResourceId") != null
+                                  ? subArea.Attribute("ResourceId").Value
+                                  : string.Empty
+                          let value = subArea.Attribute("Id").Value
+                          select new Tab(text, value, area.Attribute("Id").Value));
 
             _tabs = tabs;
             return tabs;
