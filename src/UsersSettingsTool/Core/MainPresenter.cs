@@ -136,7 +136,7 @@ namespace UsersSettingsTool.Core
                 // An empty Guid in the view means no currency, so the lookup is cleared by writing
                 // null instead of a reference to an empty id.
                 user.Attributes.Add("transactioncurrencyid",
-                    currentUser.Currency.Value != new Guid() ? new EntityReference("transactioncurrency", currentUser.Currency.Value) : null);
+                    currentUser.Currency.Value != Guid.Empty ? new EntityReference("transactioncurrency", currentUser.Currency.Value) : null);
             }
             
             // -1 means nothing was chosen in the view, so the stored language is kept rather than

@@ -556,7 +556,7 @@ namespace UsersSettingsTool.Models.Classes
             var request = new WhoAmIRequest();
             var response = (WhoAmIResponse)_service.Execute(request);
             // Falls back to an all-zero id only when the response is null.
-            return response?.UserId ?? new Guid();
+            return response?.UserId ?? Guid.Empty;
         }
 
         public List<CalendarList> GetCalendarList()
